@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace MegaPing
@@ -38,6 +39,8 @@ namespace MegaPing
 		/// </summary>
 		private void Form1_Load(object sender, EventArgs e)
 		{
+			// The width of the designer caption, taken before the localised caption replaces it.
+			int width = this.Label21.Width;
 			// The three language blocks are independent ifs, not an else chain. The third is the
 			// exact complement of the first two, so exactly one block runs for any value of
 			// windows_lang.
@@ -74,9 +77,8 @@ namespace MegaPing
 				this.Button2.Text = "Select all";
 				this.Label21.Text = "Update interval, ms";
 			}
-			// The width is taken after the caption text has been set, and the label uses AutoSize,
-			// so it is the width of the localised text.
-			int width = this.Label21.Width;
+			// The label uses AutoSize, so moving it left by the growth of its width keeps its right
+			// edge beside the interval box.
 			this.Label21.Location = new Point(checked(this.Label21.Location.X - this.Label21.Width + width), this.Label21.Location.Y);
 			// The settings keys host01..host20 map one to one onto TextBox1..TextBox20.
 			// Renumbering either side breaks the saved host list.
@@ -677,6 +679,86 @@ namespace MegaPing
 			if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(this.windows_lang, "uk-UA", false), Operators.CompareObjectNotEqual(this.windows_lang, "ru-RU", false))))
 			{
 				Process.Start("http://symetro.example/index.html");
+			}
+		}
+
+		/// <summary>
+		/// Starts or stops the pinging. The caption is the state: the start word starts the worker,
+		/// the stop word asks it to cancel. A worker still busy after Stop is not started twice; it
+		/// carries on once it completes, because the caption says Stop again.
+		/// </summary>
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			if (Operators.CompareString(this.Button1.Text, "Старт", false) == 0 | Operators.CompareString(this.Button1.Text, "Start", false) == 0)
+			{
+				if (!this.BackgroundWorker1.IsBusy)
+				{
+					this.BackgroundWorker1.RunWorkerAsync();
+				}
+				this.Button1.Text = "Стоп";
+				if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(this.windows_lang, "uk-UA", false), Operators.CompareObjectNotEqual(this.windows_lang, "ru-RU", false))))
+				{
+					this.Button1.Text = "Stop";
+				}
+			}
+			else
+			{
+				this.BackgroundWorker1.CancelAsync();
+				this.Button1.Text = "Старт";
+				if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectNotEqual(this.windows_lang, "uk-UA", false), Operators.CompareObjectNotEqual(this.windows_lang, "ru-RU", false))))
+				{
+					this.Button1.Text = "Start";
+				}
+			}
+		}
+
+		/// <summary>
+		/// One round: pings the host of each ticked row and keeps the reply in its rp slot, then
+		/// waits the interval. A row that is not ticked, or whose host cannot be resolved (Send
+		/// throws then), keeps no reply.
+		/// </summary>
+		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+		{
+			CheckBox[] array = new CheckBox[] { this.CheckBox1, this.CheckBox2, this.CheckBox3, this.CheckBox4, this.CheckBox5, this.CheckBox6, this.CheckBox7, this.CheckBox8, this.CheckBox9, this.CheckBox10, this.CheckBox11, this.CheckBox12, this.CheckBox13, this.CheckBox14, this.CheckBox15, this.CheckBox16, this.CheckBox17, this.CheckBox18, this.CheckBox19, this.CheckBox20 };
+			TextBox[] array2 = new TextBox[] { this.TextBox1, this.TextBox2, this.TextBox3, this.TextBox4, this.TextBox5, this.TextBox6, this.TextBox7, this.TextBox8, this.TextBox9, this.TextBox10, this.TextBox11, this.TextBox12, this.TextBox13, this.TextBox14, this.TextBox15, this.TextBox16, this.TextBox17, this.TextBox18, this.TextBox19, this.TextBox20 };
+			for (int i = 0; i < 20; i++)
+			{
+				this.rp[i] = null;
+				if (array[i].Checked)
+				{
+					try
+					{
+						this.rp[i] = this.ping.Send(array2[i].Text);
+					}
+					catch (Exception)
+					{
+					}
+				}
+			}
+			Thread.Sleep(My.MySettingsProperty.Settings.interval);
+		}
+
+		/// <summary>
+		/// Shows each row's round trip in ms in its Ping cell, "------" for a row with no
+		/// successful reply, then starts the next round unless Stop was pressed.
+		/// </summary>
+		private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			TextBox[] array = new TextBox[] { this.TextBox21, this.TextBox22, this.TextBox23, this.TextBox24, this.TextBox25, this.TextBox26, this.TextBox27, this.TextBox28, this.TextBox29, this.TextBox30, this.TextBox31, this.TextBox32, this.TextBox33, this.TextBox34, this.TextBox35, this.TextBox36, this.TextBox37, this.TextBox38, this.TextBox39, this.TextBox40 };
+			for (int i = 0; i < 20; i++)
+			{
+				if (this.rp[i] != null && this.rp[i].Status == IPStatus.Success)
+				{
+					array[i].Text = Conversions.ToString(this.rp[i].RoundtripTime);
+				}
+				else
+				{
+					array[i].Text = "------";
+				}
+			}
+			if (Operators.CompareString(this.Button1.Text, "Стоп", false) == 0 | Operators.CompareString(this.Button1.Text, "Stop", false) == 0)
+			{
+				this.BackgroundWorker1.RunWorkerAsync();
 			}
 		}
 
