@@ -719,16 +719,16 @@ namespace MegaPing
 		/// </summary>
 		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
 		{
-			CheckBox[] array = new CheckBox[] { this.CheckBox1, this.CheckBox2, this.CheckBox3, this.CheckBox4, this.CheckBox5, this.CheckBox6, this.CheckBox7, this.CheckBox8, this.CheckBox9, this.CheckBox10, this.CheckBox11, this.CheckBox12, this.CheckBox13, this.CheckBox14, this.CheckBox15, this.CheckBox16, this.CheckBox17, this.CheckBox18, this.CheckBox19, this.CheckBox20 };
-			TextBox[] array2 = new TextBox[] { this.TextBox1, this.TextBox2, this.TextBox3, this.TextBox4, this.TextBox5, this.TextBox6, this.TextBox7, this.TextBox8, this.TextBox9, this.TextBox10, this.TextBox11, this.TextBox12, this.TextBox13, this.TextBox14, this.TextBox15, this.TextBox16, this.TextBox17, this.TextBox18, this.TextBox19, this.TextBox20 };
+			CheckBox[] checkBoxes = new CheckBox[] { this.CheckBox1, this.CheckBox2, this.CheckBox3, this.CheckBox4, this.CheckBox5, this.CheckBox6, this.CheckBox7, this.CheckBox8, this.CheckBox9, this.CheckBox10, this.CheckBox11, this.CheckBox12, this.CheckBox13, this.CheckBox14, this.CheckBox15, this.CheckBox16, this.CheckBox17, this.CheckBox18, this.CheckBox19, this.CheckBox20 };
+			TextBox[] hosts = new TextBox[] { this.TextBox1, this.TextBox2, this.TextBox3, this.TextBox4, this.TextBox5, this.TextBox6, this.TextBox7, this.TextBox8, this.TextBox9, this.TextBox10, this.TextBox11, this.TextBox12, this.TextBox13, this.TextBox14, this.TextBox15, this.TextBox16, this.TextBox17, this.TextBox18, this.TextBox19, this.TextBox20 };
 			for (int i = 0; i < 20; i++)
 			{
 				this.rp[i] = null;
-				if (array[i].Checked)
+				if (checkBoxes[i].Checked)
 				{
 					try
 					{
-						this.rp[i] = this.ping.Send(array2[i].Text);
+						this.rp[i] = this.ping.Send(hosts[i].Text);
 					}
 					catch (Exception)
 					{
@@ -744,16 +744,16 @@ namespace MegaPing
 		/// </summary>
 		private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			TextBox[] array = new TextBox[] { this.TextBox21, this.TextBox22, this.TextBox23, this.TextBox24, this.TextBox25, this.TextBox26, this.TextBox27, this.TextBox28, this.TextBox29, this.TextBox30, this.TextBox31, this.TextBox32, this.TextBox33, this.TextBox34, this.TextBox35, this.TextBox36, this.TextBox37, this.TextBox38, this.TextBox39, this.TextBox40 };
+			TextBox[] cells = new TextBox[] { this.TextBox21, this.TextBox22, this.TextBox23, this.TextBox24, this.TextBox25, this.TextBox26, this.TextBox27, this.TextBox28, this.TextBox29, this.TextBox30, this.TextBox31, this.TextBox32, this.TextBox33, this.TextBox34, this.TextBox35, this.TextBox36, this.TextBox37, this.TextBox38, this.TextBox39, this.TextBox40 };
 			for (int i = 0; i < 20; i++)
 			{
 				if (this.rp[i] != null && this.rp[i].Status == IPStatus.Success)
 				{
-					array[i].Text = Conversions.ToString(this.rp[i].RoundtripTime);
+					cells[i].Text = Conversions.ToString(this.rp[i].RoundtripTime);
 				}
 				else
 				{
-					array[i].Text = "------";
+					cells[i].Text = "------";
 				}
 			}
 			if (Operators.CompareString(this.Button1.Text, "Стоп", false) == 0 | Operators.CompareString(this.Button1.Text, "Stop", false) == 0)
