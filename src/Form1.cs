@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -649,16 +650,16 @@ namespace MegaPing
 		}
 
 		/// <summary>
-		/// Persists the interval only when the whole text parses as a number. Empty text, or
-		/// non-numeric pasted text, leaves the last stored interval in place. MaxLength 5 caps
-		/// typed values at 99999, which fits in an int.
+		/// Persists the interval only when the whole text is digits, as the key filter lets through,
+		/// and fits in an int. Empty text, or other pasted text such as a sign or an exponent,
+		/// leaves the last stored interval in place.
 		/// </summary>
 		private void TextBox41_TextChanged(object sender, EventArgs e)
 		{
-			if (Versioned.IsNumeric(this.TextBox41.Text))
+			int interval;
+			if (int.TryParse(this.TextBox41.Text, NumberStyles.None, null, out interval))
 			{
-				// ToInteger is applied to text already accepted by IsNumeric.
-				My.MySettingsProperty.Settings.interval = Conversions.ToInteger(this.TextBox41.Text);
+				My.MySettingsProperty.Settings.interval = interval;
 			}
 		}
 

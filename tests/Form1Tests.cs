@@ -150,8 +150,12 @@ namespace MegaPing.Tests
 				}
 				form.TextBox41.Text = "250";
 				Assert.Equal(250, MySettingsProperty.Settings.interval);
-				form.TextBox41.Text = "";
-				Assert.Equal(250, MySettingsProperty.Settings.interval);
+				// Empty or pasted text that is not a whole number of ms keeps the last interval.
+				foreach (string text in new string[] { "", "1e10", "-1" })
+				{
+					form.TextBox41.Text = text;
+					Assert.Equal(250, MySettingsProperty.Settings.interval);
+				}
 			}
 		}
 
