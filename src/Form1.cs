@@ -635,12 +635,11 @@ namespace MegaPing
 		}
 
 		/// <summary>
-		/// Filters typed characters for the interval box; the handler is attached to TextBox41 in
-		/// its property setter, not to TextBox21. Only digits and code 8 (Backspace) get through,
-		/// so no sign, decimal point or other symbol can be typed. Text pasted in does not raise
-		/// KeyPress and is not filtered here.
+		/// Filters typed characters for the interval box. Only digits and code 8 (Backspace) get
+		/// through, so no sign, decimal point or other symbol can be typed. Text pasted in does not
+		/// raise KeyPress and is not filtered here.
 		/// </summary>
-		private void TextBox21_KeyPress(object sender, KeyPressEventArgs e)
+		private void TextBox41_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// IsNumeric on a single character is true only for a digit.
 			if (!Versioned.IsNumeric(e.KeyChar) && Strings.Asc(e.KeyChar) != 8)
@@ -1761,9 +1760,7 @@ namespace MegaPing
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// The KeyPress handler is named after TextBox21 but is bound to TextBox41.
-				// TextBox21 itself has no handlers.
-				KeyPressEventHandler value2 = new KeyPressEventHandler(this.TextBox21_KeyPress);
+				KeyPressEventHandler value2 = new KeyPressEventHandler(this.TextBox41_KeyPress);
 				EventHandler value3 = new EventHandler(this.TextBox41_TextChanged);
 				TextBox textBox = this._TextBox41;
 				if (textBox != null)
