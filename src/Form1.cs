@@ -22,7 +22,7 @@ namespace MegaPing
 			this.Load += this.Form1_Load;
 			this.ping = new Ping();
 			// One reply slot per host row, twenty in all, matching TextBox1..TextBox20.
-			this.rp = new PingReply[20];
+			this.replies = new PingReply[20];
 			// LocaleName is read from the registry as a plain object. A missing value gives null.
 			// Every language check below treats null as neither "uk-UA" nor "ru-RU", so the
 			// English texts and page are the fallback.
@@ -713,8 +713,8 @@ namespace MegaPing
 		}
 
 		/// <summary>
-		/// One round: pings the host of each ticked row and keeps the reply in its rp slot, then
-		/// waits the interval. A row that is not ticked, or whose host cannot be resolved (Send
+		/// One round: pings the host of each ticked row and keeps the reply in its slot of replies,
+		/// then waits the interval. A row that is not ticked, or whose host cannot be resolved (Send
 		/// throws then), keeps no reply.
 		/// </summary>
 		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
@@ -723,12 +723,12 @@ namespace MegaPing
 			TextBox[] hosts = new TextBox[] { this.TextBox1, this.TextBox2, this.TextBox3, this.TextBox4, this.TextBox5, this.TextBox6, this.TextBox7, this.TextBox8, this.TextBox9, this.TextBox10, this.TextBox11, this.TextBox12, this.TextBox13, this.TextBox14, this.TextBox15, this.TextBox16, this.TextBox17, this.TextBox18, this.TextBox19, this.TextBox20 };
 			for (int i = 0; i < 20; i++)
 			{
-				this.rp[i] = null;
+				this.replies[i] = null;
 				if (checkBoxes[i].Checked)
 				{
 					try
 					{
-						this.rp[i] = this.ping.Send(hosts[i].Text);
+						this.replies[i] = this.ping.Send(hosts[i].Text);
 					}
 					catch (Exception)
 					{
@@ -747,9 +747,9 @@ namespace MegaPing
 			TextBox[] cells = new TextBox[] { this.TextBox21, this.TextBox22, this.TextBox23, this.TextBox24, this.TextBox25, this.TextBox26, this.TextBox27, this.TextBox28, this.TextBox29, this.TextBox30, this.TextBox31, this.TextBox32, this.TextBox33, this.TextBox34, this.TextBox35, this.TextBox36, this.TextBox37, this.TextBox38, this.TextBox39, this.TextBox40 };
 			for (int i = 0; i < 20; i++)
 			{
-				if (this.rp[i] != null && this.rp[i].Status == IPStatus.Success)
+				if (this.replies[i] != null && this.replies[i].Status == IPStatus.Success)
 				{
-					cells[i].Text = Conversions.ToString(this.rp[i].RoundtripTime);
+					cells[i].Text = Conversions.ToString(this.replies[i].RoundtripTime);
 				}
 				else
 				{
@@ -2663,7 +2663,7 @@ namespace MegaPing
 		/// <summary>
 		/// Holds the latest reply for each of the twenty rows, indexed from 0.
 		/// </summary>
-		private PingReply[] rp;
+		private PingReply[] replies;
 
 		/// <summary>
 		/// Holds whatever the registry returned, possibly null, which is why every comparison
