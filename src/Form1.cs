@@ -26,7 +26,7 @@ namespace MegaPing
 			// LocaleName is read from the registry as a plain object. A missing value gives null.
 			// Every language check below treats null as neither "uk-UA" nor "ru-RU", so the
 			// English texts and page are the fallback.
-			this.windows_lang = RuntimeHelpers.GetObjectValue(My.MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Control Panel\\International", "LocaleName", null));
+			this.windows_lang = My.MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Control Panel\\International", "LocaleName", null);
 			// The designer gives the Ukrainian texts. Form1_Load overwrites them for every locale,
 			// so the designer strings only show until Load runs.
 			this.InitializeComponent();
