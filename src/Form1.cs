@@ -635,14 +635,14 @@ namespace MegaPing
 		}
 
 		/// <summary>
-		/// Filters typed characters for the interval box. Only digits and code 8 (Backspace) get
+		/// Filters typed characters for the interval box. Only digits and Backspace get
 		/// through, so no sign, decimal point or other symbol can be typed. Text pasted in does not
 		/// raise KeyPress and is not filtered here.
 		/// </summary>
 		private void TextBox41_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// IsNumeric on a single character is true only for a digit.
-			if (!Versioned.IsNumeric(e.KeyChar) && Strings.Asc(e.KeyChar) != 8)
+			if (!Versioned.IsNumeric(e.KeyChar) && e.KeyChar != ControlChars.Back)
 			{
 				e.Handled = true;
 			}
